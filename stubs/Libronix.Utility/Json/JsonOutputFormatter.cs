@@ -22,7 +22,7 @@ namespace Libronix.Utility.Json
 			m_settings = settings;
 			m_serializerSettings = new JsonSerializerSettings
 			{
-				ContractResolver = new DefaultContractResolver { NamingStrategy = settings.NameFormatter?.NamingStrategy },
+				ContractResolver = new DefaultContractResolver { NamingStrategy = settings.NameFormatter.NamingStrategy },
 				Formatting = settings.PrettyPrint ? Formatting.Indented : Formatting.None,
 				TypeNameHandling = settings.IncludeTypeAnnotations ? TypeNameHandling.Objects : TypeNameHandling.None,
 			};
