@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using Libronix.Utility;
 using Libronix.Utility.Json;
 using Libronix.Utility.Json.Web;
@@ -10,11 +9,9 @@ namespace Lorvinix.UserEvents.Client {
     public sealed class UserEventServiceClientSettings : JsonWebServiceClientSettings {
 
         public JsonOutputSettings JsonOutputSettings {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get => jsonOutputSettings;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public UserEventServiceClientSettings() {
             jsonOutputSettings = new JsonOutputSettings(outputDictionaryType: OutputDictionaryType.JsonObject,
                                        nameFormatter: JsonNameFormatter.CamelCase,
@@ -28,7 +25,6 @@ namespace Lorvinix.UserEvents.Client {
 
     public sealed class UserEventServiceClient : JsonWebServiceClientBase {
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected sealed override void OnRequestCreated(WebServiceRequestBase request) {
             base.OnRequestCreated(request);
             if (!(Settings is UserEventServiceClientSettings settings)) {
@@ -41,15 +37,14 @@ namespace Lorvinix.UserEvents.Client {
         }
 
         public sealed class GetEventsResponse {
-            public UserEventsDto OK { [MethodImpl(MethodImplOptions.NoInlining)] set => this.ok = value; }
+            public UserEventsDto OK { set => this.ok = value; }
 
-            public bool NotModified { [MethodImpl(MethodImplOptions.NoInlining)] set => this.notModified = value; }
+            public bool NotModified { set => this.notModified = value; }
 
-            public bool Unauthorized { [MethodImpl(MethodImplOptions.NoInlining)] set => this.unauthorized = value; }
+            public bool Unauthorized { set => this.unauthorized = value; }
 
-            public string ETag { [MethodImpl(MethodImplOptions.NoInlining)] set => this.eTag = value; }
+            public string ETag { set => this.eTag = value; }
 
-            [MethodImpl(MethodImplOptions.NoInlining)]
             public GetEventsResponse() {
             }
 

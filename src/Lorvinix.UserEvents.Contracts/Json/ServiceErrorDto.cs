@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 
 namespace Lorvinix.UserEvents.Contracts.Json
 {
@@ -9,7 +8,6 @@ namespace Lorvinix.UserEvents.Contracts.Json
 
         public string Message
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 _message = value;
@@ -18,14 +16,12 @@ namespace Lorvinix.UserEvents.Contracts.Json
 
         public string ExceptionType
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 _exceptionType = value;
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public ServiceErrorDto()
         {
         }

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Collections.ObjectModel;
 using Libronix.Utility.Json.Converters;
 using Newtonsoft.Json;
@@ -13,14 +12,12 @@ namespace Lorvinix.UserEvents.Contracts.Json
         [JsonProperty("events")]
         public ReadOnlyDictionary<string, UserEventValueDto> Events
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 _events = value;
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public UserEventsDto()
         {
         }
@@ -34,7 +31,6 @@ namespace Lorvinix.UserEvents.Contracts.Json
         [JsonProperty("userIds")]
         public ReadOnlyCollection<string> UserIds
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 _userIds = value;
@@ -44,14 +40,12 @@ namespace Lorvinix.UserEvents.Contracts.Json
         [JsonProperty("eventNames")]
         public ReadOnlyCollection<string> EventNames
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 _eventNames = value;
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public UserEventsToRaiseDto()
         {
         }
@@ -65,14 +59,12 @@ namespace Lorvinix.UserEvents.Contracts.Json
         [JsonConverter(typeof(GuidLowerNoDashJsonConverter))]
         public Guid Revision
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
                 _revision = value;
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public UserEventValueDto()
         {
         }
