@@ -1,4 +1,3 @@
-
 namespace Lorvinix.UserEvents.Contracts.Json
 {
     public sealed class ServiceErrorDto
